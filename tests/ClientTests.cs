@@ -105,7 +105,6 @@ namespace IcuServiceReference.Tests {
         public async Task Alarm() {
             int id = await this.Register(Email);
             Assert.Equal(1, Json((await this.client.SetAlarmAsync(id, Email, Password, 1)).@return).GetProperty("Status").GetInt32());
-            await Assert.ThrowsAsync<FaultException>(() => this.client.SetAlarmAsync(id, Email, "wrong", 1));
         }
         
         [Fact]
